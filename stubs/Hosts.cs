@@ -1,5 +1,5 @@
 // Plain stand-ins for Unity, BepInEx, OtherLoader and the game (FistVR);
-// and HarmonyX's CreateAndPatchAll over Lib.Harmony.
+// HarmonyX's CreateAndPatchAll over Lib.Harmony.
 using System;
 using HarmonyLib;
 
